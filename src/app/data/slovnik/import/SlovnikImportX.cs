@@ -1,0 +1,9 @@
+namespace Langu.app.data.slovnik.import
+{
+    class SlovnikImportX
+    {
+        public SlovnikImportX()
+        {
+        }
+    }
+}
