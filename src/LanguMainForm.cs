@@ -46,7 +46,7 @@ namespace Langu
         }
 
         /// <summary>
-        /// Metoda načte slovník ze souboru, zobrazí jeho slovní zásobu a zapamatuje si ho v nastavení.
+        /// Metoda načte slovník ze souboru a zobrazí jeho slovní zásobu.
         /// </summary>
         /// <param name="jmenoSouboru">Jméno souboru slovníku bez koncovky.</param>
         private void OtevritSlovnik(string jmenoSouboru)
@@ -55,13 +55,10 @@ namespace Langu
             ldgSlovniZasoba.NaplnitDataGridView(_slovnik);
             Text = Program.APP_NAME + " - " + _slovnik.InfrormaceSlovniku.JmenoSlovniku;
             PovolitPolozkySlovniku(true);
-
-            _nastaveni.PosledniOtevrenySlovnikSoubor = jmenoSouboru;
-            _nastaveni.UpravitNastaveni();
         }
 
         /// <summary>
-        /// Metoda zobrazí výběr dostupných slovníků a otevře vybraný slovník.
+        /// Metoda zobrazí výběr dostupných slovníků, otevře vybraný slovník a zapamatuje si ho v nastavení.
         /// </summary>
         private void VybratSlovnik()
         {
@@ -73,6 +70,8 @@ namespace Langu
                 try
                 {
                     OtevritSlovnik(vyberSlovniku.SouborVybranehoSlovniku);
+                    _nastaveni.PosledniOtevrenySlovnikSoubor = vyberSlovniku.SouborVybranehoSlovniku;
+                    _nastaveni.UpravitNastaveni();
                 }
                 catch (Exception ex)
                 {
