@@ -15,7 +15,7 @@ namespace Langu.data
 
 
         /// <summary>
-        /// Nacte informace o dostupnych slovnicich ze vsech souboru ve slozce [dict]
+        /// Nacte informace o dostupnych slovnicich ze vsech souboru .dct ve slozce [dict]
         /// </summary>
         /// <returns>List a polem o 2-ech prvcich [jmeno] a [jmeno souboru]</returns>
         public List<string[]> GetDostupneSlovniky()
@@ -26,11 +26,11 @@ namespace Langu.data
 			Langu.app.data.slovnik.SlovnikInfo slovnikInfo = null;
             
 
-			// projet vsechny soubory ve slozce [dict]
+			// projet vsechny soubory slovniku (.dct) ve slozce [dict]
 			DirectoryInfo di = new DirectoryInfo(Program.CESTA_K_APLIKACI + "dict/");
-			for (int i = 0; i < di.GetFiles().Length; i++)
+			for (int i = 0; i < di.GetFiles("*.dct").Length; i++)
 			{
-				slovnikInfo = new Slovnik().NactiSlovnikInfo(di.GetFiles()[i].FullName);
+				slovnikInfo = new Slovnik().NactiSlovnikInfo(di.GetFiles("*.dct")[i].FullName);
 
 				// naplnit informace
 				dostupneSlovniky.Add(new string[2] { slovnikInfo.JmenoSlovniku, slovnikInfo.JmenoSouboru });

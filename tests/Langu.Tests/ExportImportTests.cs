@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Langu.app.data.slovnik.export;
 using Langu.app.data.slovnik.import;
@@ -59,6 +61,51 @@ namespace Langu.Tests
             Assert.StartsWith("1 : Přidáno nové slovo: 2 | cat", log[0]);
             Assert.StartsWith("-1 : ", log[1]);
             Assert.Equal("Počet provedených změn: 2", log[2]);
+        }
+
+        /// <summary>
+        /// Odpověď dialogu pro výběr souboru (v Mono bez jmen prvků): tlačítko podle textu, jméno souboru do upravitelného pole.
+        /// </summary>
+        private static void KlikNaTlacitko(Form dialog, string text, string soubor = null)
+        {
+            if (soubor != null)
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = soubor;
+            dialog.Controls.OfType<Button>().First(b => b.Text == text).PerformClick();
+        }
+
+        [Fact]
+        public void ZrusenyVyberSouboruZakaze()
+        {
+            string soubor = Exportovat(VytvoritSlovnik("anglicky", "Anglický", "EN", "CZ", NoveSlovo("cat", "kočka", Slovo.TYP_SLOVA_MOJE)));
+            NastavitPosledniSlovnik("anglicky");
+            LanguMainForm okno = new LanguMainForm();
+            Odpovidat(() => okno.Show());
+            bool poVyberu = false, poZruseni = true;
+
+            KlikMenu(okno, "mniImportovat", import =>
+                {
+                    Klik(import, "butOtevrit");
+                    poVyberu = Najdi<Button>(import, "butImportovat").Enabled;
+                    Klik(import, "butOtevrit");
+                    poZruseni = Najdi<Button>(import, "butImportovat").Enabled;
+                    import.Close();
+                },
+                dialog => KlikNaTlacitko(dialog, "Open", soubor),
+                dialog => KlikNaTlacitko(dialog, "Cancel"));
+
+            Assert.True(poVyberu);
+            Assert.False(poZruseni);
+        }
+
+        [Fact]
+        public void SouborSCizimTypemSeNenacte()
+        {
+            string soubor = Cesta + "cizi.exp";
+            using (FileStream fs = File.Create(soubor))
+                new BinaryFormatter().Serialize(fs, new List<string> { "cat" });
+
+            Assert.Throws<SerializationException>(() => new SlovnikImport().NactiInformaceImportu(soubor));
+            Assert.Throws<SerializationException>(() => new Slovnik().NactiSlovnikInfo(soubor));
         }
 
         [Fact]

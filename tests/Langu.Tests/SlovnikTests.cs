@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Langu.app.data;
 using Langu.app.data.slovnik.optimalizace;
@@ -40,6 +41,7 @@ namespace Langu.Tests
         {
             VytvoritSlovnik("anglicky", "Anglický", "EN", "CZ");
             VytvoritSlovnik("nemecky", "Německý", "DE", "CZ");
+            File.WriteAllText(Cesta + "dict/dictList.xml", "<dictList />");
 
             List<string[]> slovniky = new DostupneSlovniky().GetDostupneSlovniky();
 

@@ -44,6 +44,10 @@ namespace Langu.app.gui
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                this._openFileDialog?.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -233,11 +237,13 @@ namespace Langu.app.gui
 
         private void butOtevrit_Click(object sender, EventArgs e)
         {
+            this._openFileDialog?.Dispose();
             this._openFileDialog = new OpenFileDialog();
             this._openFileDialog.Filter = "Soubory pro import (*.exp)|*.exp";
             this._openFileDialog.InitialDirectory = Application.StartupPath;
             this._openFileDialog.Title = "Otevřít slovník pro import";
             this._openFileDialog.ShowDialog();
+            this.butImportovat.Enabled = false;
             if (this._openFileDialog.FileName != "")
             {
                 //přečtení počtu slov ve slovníku - nové, upravené a smazané výrazy

@@ -229,6 +229,8 @@ namespace Langu.app.gui
                 lctVyslovnostPrekladu.GetTextBox().Select(novaPoziceKurzoru, 0);
                 lctVyslovnostPrekladu.GetTextBox().Focus();
             }
+
+            vyslovnostSymboly.Dispose();
         }
 
          /// <summary>
@@ -260,6 +262,8 @@ namespace Langu.app.gui
                 lctVyslovnostOriginalu.GetTextBox().Select(novaPoziceKurzoru, 0);
                 lctVyslovnostOriginalu.GetTextBox().Focus();
             }
+
+            vyslovnostSymboly.Dispose();
         }
     }
 }

@@ -16,6 +16,8 @@ namespace Langu.app.gui
          */
         static int OKRAJ = 10;
         static int OKRAJ_OKNA_TOP = 25;
+        static Font PISMO_TUCNE = new Font(Control.DefaultFont.FontFamily, Control.DefaultFont.Size, FontStyle.Bold);
+        static Font PISMO_NORMALNI = new Font(Control.DefaultFont.FontFamily, Control.DefaultFont.Size, FontStyle.Regular);
         string _vybranySymbol = null;
 
         public string VybranySymbol
@@ -96,14 +98,14 @@ namespace Langu.app.gui
 
         private void lab_MouseHover(object sender, EventArgs e)
         {
-            Font fnt = new Font(Control.DefaultFont.FontFamily, Control.DefaultFont.Size, FontStyle.Bold);
+            Font fnt = PISMO_TUCNE;
             ((Label)sender).Font = fnt;
             ((Label)sender).ForeColor = Color.Red;
         }
 
         private void lab_MouseLeave(object sender, EventArgs e)
         {
-            Font fnt = new Font(Control.DefaultFont.FontFamily, Control.DefaultFont.Size, FontStyle.Regular);
+            Font fnt = PISMO_NORMALNI;
             ((Label)sender).Font = fnt;
             ((Label)sender).ForeColor = Color.Black;
         }

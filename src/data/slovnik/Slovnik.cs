@@ -82,16 +82,13 @@ namespace Langu.data.slovnik
         {
             try
             {
-                FileStream fs = File.Open(Program.CESTA_K_APLIKACI + "\\dict\\" + jmenoSouboruSlovniku + ".dct", FileMode.Open);
+                using (FileStream fs = File.Open(Program.CESTA_K_APLIKACI + "\\dict\\" + jmenoSouboruSlovniku + ".dct", FileMode.Open))
+                {
+                    BinaryFormatter formater = new BinaryFormatter { Binder = new PovoleneTypySlovniku() };
 
-
-                BinaryFormatter formater = new BinaryFormatter();
-
-                _informaceSlovniku = (app.data.slovnik.SlovnikInfo)formater.Deserialize(fs);
-                _slovniZasobaSlovniku.SeznamSlov = (List<Slovo>)formater.Deserialize(fs);
-
-
-                fs.Close();
+                    _informaceSlovniku = (app.data.slovnik.SlovnikInfo)formater.Deserialize(fs);
+                    _slovniZasobaSlovniku.SeznamSlov = (List<Slovo>)formater.Deserialize(fs);
+                }
             }
             catch
             {
@@ -153,15 +150,12 @@ namespace Langu.data.slovnik
         /// <returns>Information of dictionary.</returns>
         public app.data.slovnik.SlovnikInfo NactiSlovnikInfo(string celaCestaKSouboruSlovniku)
         {
-            FileStream fs = File.Open(celaCestaKSouboruSlovniku, FileMode.Open);
+            using (FileStream fs = File.Open(celaCestaKSouboruSlovniku, FileMode.Open))
+            {
+                BinaryFormatter formater = new BinaryFormatter { Binder = new PovoleneTypySlovniku() };
 
-            BinaryFormatter formater = new BinaryFormatter();
-
-            app.data.slovnik.SlovnikInfo informaceSlovniku = (app.data.slovnik.SlovnikInfo)formater.Deserialize(fs);
-
-            fs.Close();
-
-            return informaceSlovniku;
+                return (app.data.slovnik.SlovnikInfo)formater.Deserialize(fs);
+            }
         }
     }
 

@@ -40,11 +40,12 @@ namespace Langu.app.data.slovnik
         private void NactiXML()
         {
             // Nacteni Dom dokumentu
-            XmlTextReader prectiXML = new XmlTextReader(Program.CESTA_K_APLIKACI + "langu.xml");
-            prectiXML.XmlResolver = null;
-            _xmlDokument = new XmlDocument();
-            _xmlDokument.Load(prectiXML);
-            prectiXML.Close();
+            using (XmlTextReader prectiXML = new XmlTextReader(Program.CESTA_K_APLIKACI + "langu.xml"))
+            {
+                prectiXML.XmlResolver = null;
+                _xmlDokument = new XmlDocument();
+                _xmlDokument.Load(prectiXML);
+            }
         }
 
     }

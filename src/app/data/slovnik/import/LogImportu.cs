@@ -88,7 +88,7 @@ namespace Langu.app.data.slovnik.import
         }
         public bool ProvedenoPridaniSlova()
         {
-            if (_pocetPridanychNovychSlov > 0 || _pocetUpravenychNovychSlov > 0 || _pocetUpravenychSlov > 0 || _pocetSmazanychSlov > 0)
+            if (_pocetPridanychNovychSlov > 0 || _pocetUpravenychNovychSlov > 0 || _pocetUpravenychSlov > 0 || _pocetPridanychUpravenychSlov > 0 || _pocetSmazanychSlov > 0)
             {
                 return true;
             }

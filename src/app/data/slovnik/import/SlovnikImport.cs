@@ -261,16 +261,16 @@ namespace Langu.app.data.slovnik.import
         /// <param name="souborFullPath">cesta k souboru</param>
         private void NactiSlovniZasobuImport(string souborFullPath)
         {
-            FileStream souborExportu = File.Open(souborFullPath, FileMode.Open);
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter serializaceExportu = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            using (FileStream souborExportu = File.Open(souborFullPath, FileMode.Open))
+            {
+                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter serializaceExportu = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new PovoleneTypySlovniku() };
 
-            // nacti hlavičku
-            _exportInfo = (SlovnikExportInfo)serializaceExportu.Deserialize(souborExportu);
-            
-            // nacti Slova ktere chceme importovat
-            _slovaNaImport = (List<Slovo>)serializaceExportu.Deserialize(souborExportu);
+                // nacti hlavičku
+                _exportInfo = (SlovnikExportInfo)serializaceExportu.Deserialize(souborExportu);
 
-            souborExportu.Close();
+                // nacti Slova ktere chceme importovat
+                _slovaNaImport = (List<Slovo>)serializaceExportu.Deserialize(souborExportu);
+            }
         }
 
 
@@ -281,15 +281,13 @@ namespace Langu.app.data.slovnik.import
         /// <returns>informace o exportu</returns>
         public SlovnikExportInfo NactiInformaceImportu(string souborFullPath)
         {
-            FileStream souborExportu = File.Open(souborFullPath, FileMode.Open);
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter serializaceExportu = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            using (FileStream souborExportu = File.Open(souborFullPath, FileMode.Open))
+            {
+                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter serializaceExportu = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new PovoleneTypySlovniku() };
 
-            // nacti hlavičku
-            SlovnikExportInfo info = (SlovnikExportInfo)serializaceExportu.Deserialize(souborExportu);
-
-            souborExportu.Close();
-
-            return info;
+                // nacti hlavičku
+                return (SlovnikExportInfo)serializaceExportu.Deserialize(souborExportu);
+            }
         }
 
 

@@ -149,7 +149,7 @@ namespace Langu.app.data.slovnik.import
                 }
                 else
                 {
-                    _logImport.PridejZaznamDoLogu(LogImportu.TYP_ZAZNAM_UPRAVEVE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO, existujiciSlovo, slovoNaImport);
+                    _logImport.PridejZaznamDoLogu(_logImport.ZjistiTypProZamitnutiAkce(slovoNaImport.SlovoPoznamky != existujiciSlovo.SlovoPoznamky || slovoNaImport.AutorPrekladu != existujiciSlovo.AutorPrekladu, LogImportu.TYP_ZAZNAM_PRIDAT_NOVE_SLOVO), existujiciSlovo, slovoNaImport);
                 }
             }
         }
@@ -251,28 +251,24 @@ namespace Langu.app.data.slovnik.import
 
         private void NactiSlovniZasobuImport(String souborFullPath)
         {
-            FileStream fileExport = File.Open(souborFullPath, FileMode.Open);
-
-            // Nactení informací o importu: a slov ze souboru
-            BinaryFormatter bfExport = new BinaryFormatter();
-            _exportInfo = (SlovnikExportInfo)bfExport.Deserialize(fileExport);
-            _slovaNaImport = (List<Slovo>)bfExport.Deserialize(fileExport);
-
-            fileExport.Close();
+            using (FileStream fileExport = File.Open(souborFullPath, FileMode.Open))
+            {
+                // Nactení informací o importu: a slov ze souboru
+                BinaryFormatter bfExport = new BinaryFormatter { Binder = new PovoleneTypySlovniku() };
+                _exportInfo = (SlovnikExportInfo)bfExport.Deserialize(fileExport);
+                _slovaNaImport = (List<Slovo>)bfExport.Deserialize(fileExport);
+            }
 
         }
 
         public SlovnikExportInfo NactiInformaceImportu(String souborFullPath)
         {
-            FileStream fileExport = File.Open(souborFullPath, FileMode.Open);
-
-            // Nactení informací o importu ze souboru
-            BinaryFormatter bfExport = new BinaryFormatter();
-            SlovnikExportInfo exportInfo = (SlovnikExportInfo)bfExport.Deserialize(fileExport);
-
-            fileExport.Close();
-
-            return exportInfo;
+            using (FileStream fileExport = File.Open(souborFullPath, FileMode.Open))
+            {
+                // Nactení informací o importu ze souboru
+                BinaryFormatter bfExport = new BinaryFormatter { Binder = new PovoleneTypySlovniku() };
+                return (SlovnikExportInfo)bfExport.Deserialize(fileExport);
+            }
         }
 
 
