@@ -28,9 +28,10 @@ namespace Langu.data
 
 			// projet vsechny soubory slovniku (.dct) ve slozce [dict]
 			DirectoryInfo di = new DirectoryInfo(Program.CESTA_K_APLIKACI + "dict/");
-			for (int i = 0; i < di.GetFiles("*.dct").Length; i++)
+			FileInfo[] soubory = di.GetFiles("*.dct");
+			for (int i = 0; i < soubory.Length; i++)
 			{
-				slovnikInfo = new Slovnik().NactiSlovnikInfo(di.GetFiles("*.dct")[i].FullName);
+				slovnikInfo = new Slovnik().NactiSlovnikInfo(soubory[i].FullName);
 
 				// naplnit informace
 				dostupneSlovniky.Add(new string[2] { slovnikInfo.JmenoSlovniku, slovnikInfo.JmenoSouboru });
