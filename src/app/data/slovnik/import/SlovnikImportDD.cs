@@ -97,9 +97,17 @@ namespace Langu.app.data.slovnik.import
         }
 
 
+        /// <summary>
+        /// Existující slovo se liší v poznámkách nebo autorovi, o importu tedy rozhoduje uživatel v detailu importu.
+        /// </summary>
+        private bool RozhodujeUzivatel(Slovo slovo, Slovo slovoNaImport)
+        {
+            return slovoNaImport.SlovoPoznamky != slovo.SlovoPoznamky || slovoNaImport.AutorPrekladu != slovo.AutorPrekladu;
+        }
+
         private Slovo ImportPridatNoveSlovoSUpravou(Slovo slovo, Slovo slovoNaImport)
         {
-            if (slovoNaImport.SlovoPoznamky != slovo.SlovoPoznamky || slovoNaImport.AutorPrekladu != slovo.AutorPrekladu)
+            if (RozhodujeUzivatel(slovo, slovoNaImport))
             {
                 // Nově vytvořený detail je modální = okno čeká až uživatel zavře tento detail 
                 ImportDetail d = new ImportDetail();
@@ -149,7 +157,7 @@ namespace Langu.app.data.slovnik.import
                 }
                 else
                 {
-                    _logImport.PridejZaznamDoLogu(_logImport.ZjistiTypProZamitnutiAkce(slovoNaImport.SlovoPoznamky != existujiciSlovo.SlovoPoznamky || slovoNaImport.AutorPrekladu != existujiciSlovo.AutorPrekladu, LogImportu.TYP_ZAZNAM_PRIDAT_NOVE_SLOVO), existujiciSlovo, slovoNaImport);
+                    _logImport.PridejZaznamDoLogu(_logImport.ZjistiTypProZamitnutiAkce(RozhodujeUzivatel(existujiciSlovo, slovoNaImport), LogImportu.TYP_ZAZNAM_PRIDAT_NOVE_SLOVO), existujiciSlovo, slovoNaImport);
                 }
             }
         }
