@@ -53,7 +53,7 @@ namespace Langu
         {
             _slovnik = new Slovnik(jmenoSouboru);
             ldgSlovniZasoba.NaplnitDataGridView(_slovnik);
-            Text = Program.APP_NAME + " - " + _slovnik.InfrormaceSlovniku.JmenoSlovniku;
+            Text = Program.APP_NAME + " - " + _slovnik.InformaceSlovniku.JmenoSlovniku;
             PovolitPolozkySlovniku(true);
         }
 
@@ -136,7 +136,7 @@ namespace Langu
 
             if (exportovat.ProvestExport)
             {
-                string soubor = Program.CESTA_K_APLIKACI + _slovnik.InfrormaceSlovniku.JmenoSouboru + ".exp";
+                string soubor = Program.CESTA_K_APLIKACI + _slovnik.InformaceSlovniku.JmenoSouboru + ".exp";
                 new SlovnikExport().ExportovatSlovniZasobu(_slovnik, soubor);
                 MessageBox.Show("Slovní zásoba byla exportována do souboru " + soubor, "Export",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);

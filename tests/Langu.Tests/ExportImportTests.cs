@@ -15,7 +15,7 @@ namespace Langu.Tests
     {
         private string Exportovat(Slovnik slovnik)
         {
-            string soubor = Cesta + slovnik.InfrormaceSlovniku.JmenoSouboru + ".exp";
+            string soubor = Cesta + slovnik.InformaceSlovniku.JmenoSouboru + ".exp";
             new SlovnikExport().ExportovatSlovniZasobu(slovnik, soubor);
             return soubor;
         }

@@ -111,8 +111,8 @@ namespace Langu.Tests
             }, VyplnitNovySlovnik("Francouzský", 3, 0, "francouzsky"));
 
             Slovnik slovnik = new Slovnik("francouzsky");
-            Assert.Equal(new[] { "Francouzský", "FR", "CZ" }, new[] { slovnik.InfrormaceSlovniku.JmenoSlovniku,
-                slovnik.InfrormaceSlovniku.IdJazyk1, slovnik.InfrormaceSlovniku.IdJazyk2 });
+            Assert.Equal(new[] { "Francouzský", "FR", "CZ" }, new[] { slovnik.InformaceSlovniku.JmenoSlovniku,
+                slovnik.InformaceSlovniku.IdJazyk1, slovnik.InformaceSlovniku.IdJazyk2 });
             Assert.Equal("Langu - Francouzský", _okno.Text);
         }
 

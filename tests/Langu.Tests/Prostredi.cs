@@ -45,7 +45,7 @@ namespace Langu.Tests
             new Slovnik().VytvorNovySlovnik(soubor, jazyk1, jazyk2, jmeno);
             Slovnik slovnik = new Slovnik(soubor);
             foreach (Slovo slovo in slova)
-                slovnik.SlovniZasobaSlovniku.PridejSlovo(slovo, slovnik.InfrormaceSlovniku);
+                slovnik.SlovniZasobaSlovniku.PridejSlovo(slovo, slovnik.InformaceSlovniku);
             slovnik.UlozSlovnik();
             return slovnik;
         }

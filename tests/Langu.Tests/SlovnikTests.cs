@@ -20,9 +20,9 @@ namespace Langu.Tests
 
             Slovnik slovnik = new Slovnik("anglicky");
 
-            Assert.Equal("Anglický", slovnik.InfrormaceSlovniku.JmenoSlovniku);
-            Assert.Equal("EN", slovnik.InfrormaceSlovniku.IdJazyk1);
-            Assert.Equal("CZ", slovnik.InfrormaceSlovniku.IdJazyk2);
+            Assert.Equal("Anglický", slovnik.InformaceSlovniku.JmenoSlovniku);
+            Assert.Equal("EN", slovnik.InformaceSlovniku.IdJazyk1);
+            Assert.Equal("CZ", slovnik.InformaceSlovniku.IdJazyk2);
             Slovo slovo = Assert.Single(slovnik.SlovniZasobaSlovniku.SeznamSlov);
             Assert.Equal(new[] { "house", "haʊs", "dům", "budova" },
                 new[] { slovo.SlovoOriginal, slovo.SlovoVyslovnostOriginalu, slovo.SlovoPreklad, slovo.SlovoPoznamky });
@@ -53,13 +53,13 @@ namespace Langu.Tests
         public void PridaneSlovoDostaneDalsiId()
         {
             Slovnik slovnik = VytvoritSlovnik("anglicky", "Anglický", "EN", "CZ");
-            slovnik.InfrormaceSlovniku.IdPoslednihoSlova = 41;
+            slovnik.InformaceSlovniku.IdPoslednihoSlova = 41;
 
-            slovnik.SlovniZasobaSlovniku.PridejSlovo(NoveSlovo("cat", "kočka", Slovo.TYP_SLOVA_MOJE), slovnik.InfrormaceSlovniku);
-            slovnik.SlovniZasobaSlovniku.PridejSlovo(NoveSlovo("dog", "pes", Slovo.TYP_SLOVA_MOJE), slovnik.InfrormaceSlovniku);
+            slovnik.SlovniZasobaSlovniku.PridejSlovo(NoveSlovo("cat", "kočka", Slovo.TYP_SLOVA_MOJE), slovnik.InformaceSlovniku);
+            slovnik.SlovniZasobaSlovniku.PridejSlovo(NoveSlovo("dog", "pes", Slovo.TYP_SLOVA_MOJE), slovnik.InformaceSlovniku);
 
             Assert.Equal(new[] { 42, 43 }, slovnik.SlovniZasobaSlovniku.SeznamSlov.Select(s => s.SlovoId));
-            Assert.Equal(43, slovnik.InfrormaceSlovniku.IdPoslednihoSlova);
+            Assert.Equal(43, slovnik.InformaceSlovniku.IdPoslednihoSlova);
         }
 
         [Fact]

@@ -66,13 +66,13 @@ namespace Langu.app.gui
                 butVyslovnostOriginaluSymbol.Top = butVyslovnostPrekladuSymbol.Top;
                 butVyslovnostPrekladuSymbol.Top = tempTop;
 
-                labSlovoOriginal.Text = "Slovo [" + slovnik.InfrormaceSlovniku.IdJazyk2 + "]";
-                labSlovoPreklad.Text = "Překlad [" + slovnik.InfrormaceSlovniku.IdJazyk1 + "]";
+                labSlovoOriginal.Text = "Slovo [" + slovnik.InformaceSlovniku.IdJazyk2 + "]";
+                labSlovoPreklad.Text = "Překlad [" + slovnik.InformaceSlovniku.IdJazyk1 + "]";
 
             }
             else {
-                labSlovoOriginal.Text = "Slovo [" + slovnik.InfrormaceSlovniku.IdJazyk1 + "]";
-                labSlovoPreklad.Text = "Překlad [" + slovnik.InfrormaceSlovniku.IdJazyk2 + "]";
+                labSlovoOriginal.Text = "Slovo [" + slovnik.InformaceSlovniku.IdJazyk1 + "]";
+                labSlovoPreklad.Text = "Překlad [" + slovnik.InformaceSlovniku.IdJazyk2 + "]";
             }
 
             _upravovaneSlovo = upravovaneSlovo;
@@ -127,7 +127,7 @@ namespace Langu.app.gui
                         lctPoznamky.GetTextBox().Text, Langu.data.slovnik.Slovo.TYP_SLOVA_MOJE,
                         Langu.data.slovnik.Slovo.UZIVATEL_ID_NONE);
 
-                    _slovnik.SlovniZasobaSlovniku.PridejSlovo(noveSlovo, _slovnik.InfrormaceSlovniku);
+                    _slovnik.SlovniZasobaSlovniku.PridejSlovo(noveSlovo, _slovnik.InformaceSlovniku);
                     _slovnik.UlozSlovnik();
 
                     _provestAktualizaciSlovniZasoby = true;
@@ -169,7 +169,7 @@ namespace Langu.app.gui
                     Langu.data.slovnik.SlovniZasoba.UPRAVENO_SLOVO_NEEXISTUJE_INDEX_OF)
                 {
                     noveSlovo.SlovoTyp = Langu.data.slovnik.Slovo.TYP_SLOVA_MOJE;
-                    _slovnik.SlovniZasobaSlovniku.PridejSlovo(noveSlovo, _slovnik.InfrormaceSlovniku);
+                    _slovnik.SlovniZasobaSlovniku.PridejSlovo(noveSlovo, _slovnik.InformaceSlovniku);
                 }
 
                 _slovnik.UlozSlovnik();

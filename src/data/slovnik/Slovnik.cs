@@ -13,7 +13,7 @@ namespace Langu.data.slovnik
         /// <summary>
         /// Atribut pomocí jehož přistupujeme k informacím o slovníku.
         /// </summary>
-        public app.data.slovnik.SlovnikInfo InfrormaceSlovniku
+        public app.data.slovnik.SlovnikInfo InformaceSlovniku
         {
             get { return _informaceSlovniku; }
         }

@@ -33,7 +33,7 @@ namespace Langu.app.data.slovnik.export
                 slovaNaExport.Add(slovo);
             }
 
-            SlovnikInfo info = slovnik.InfrormaceSlovniku;
+            SlovnikInfo info = slovnik.InformaceSlovniku;
             SlovnikExportInfo exportInfo = new SlovnikExportInfo(info.JmenoSlovniku, info.IdJazyk1, info.IdJazyk2,
                 pocetNovychSlov, pocetUpravenychSlov, pocetSmazanychSlov);
 

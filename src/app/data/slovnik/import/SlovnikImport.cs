@@ -30,7 +30,7 @@ namespace Langu.app.data.slovnik.import
             NactiSlovniZasobuImport(souborFullPath);
 
             // pokud naše aktualni jazyky se neshodují s jazyky exportu nedelat nic
-            if (_exportInfo.IdJazyk1 != slovnik.InfrormaceSlovniku.IdJazyk1 || _exportInfo.IdJazyk2 != slovnik.InfrormaceSlovniku.IdJazyk2)
+            if (_exportInfo.IdJazyk1 != slovnik.InformaceSlovniku.IdJazyk1 || _exportInfo.IdJazyk2 != slovnik.InformaceSlovniku.IdJazyk2)
             {
                 MessageBox.Show("Jazyky otevřeného slovníku nesouhlasí s jazyky v importovaném slovníku, import nelze provést!", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -86,7 +86,7 @@ namespace Langu.app.data.slovnik.import
             else
             {
                 // slovo neexistuje muzu ho pridat
-                _slovnik.SlovniZasobaSlovniku.PridejSlovo(slovoNaImport, _slovnik.InfrormaceSlovniku);
+                _slovnik.SlovniZasobaSlovniku.PridejSlovo(slovoNaImport, _slovnik.InformaceSlovniku);
 
                 // zapíšu do logu přidání slova
                 _logImport.PridejZaznamDoLogu(typZaznamuProImport, null, slovoNaImport);
@@ -116,7 +116,7 @@ namespace Langu.app.data.slovnik.import
                 if (importProvest == SlovniZasoba.UPRAVENO_SLOVO_NEEXISTUJE_INDEX_OF)
                 {
                     // přidáme nové slovo do slovníku
-                    _slovnik.SlovniZasobaSlovniku.PridejSlovo(novaSlovo, _slovnik.InfrormaceSlovniku);
+                    _slovnik.SlovniZasobaSlovniku.PridejSlovo(novaSlovo, _slovnik.InformaceSlovniku);
 
 
                     // zapisu log

@@ -69,7 +69,7 @@ namespace Langu.app.data.slovnik.import
 
             NactiSlovniZasobuImport(souborFullPath);
 
-            if(_exportInfo.JmenoSlovniku != slovnik.InfrormaceSlovniku.JmenoSlovniku)
+            if(_exportInfo.JmenoSlovniku != slovnik.InformaceSlovniku.JmenoSlovniku)
             {
                 MessageBox.Show("Jméno otevřeného slovníku nesouhlasí se jménem importovaného slovníku = import nelze provést!", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 _exportInfo = null;
@@ -88,7 +88,7 @@ namespace Langu.app.data.slovnik.import
             {
                 slovoNaImport.AutorPrekladu = _autorPrekladu;
                 slovoNaImport.SlovoTyp = Slovo.TYP_SLOVA_IMPORTOVANE;
-                _slovnik.SlovniZasobaSlovniku.PridejSlovo(slovoNaImport, _slovnik.InfrormaceSlovniku);
+                _slovnik.SlovniZasobaSlovniku.PridejSlovo(slovoNaImport, _slovnik.InformaceSlovniku);
                 _pocetPridanychNovychSlov++;
                 return slovoNaImport;
             }
@@ -193,7 +193,7 @@ namespace Langu.app.data.slovnik.import
                     noveSlovo.SlovoTyp = Slovo.TYP_SLOVA_IMPORTOVANE;
 
                     if (_slovnik.SlovniZasobaSlovniku.UpravitSlovo(slovo, noveSlovo) == SlovniZasoba.UPRAVENO_SLOVO_NEEXISTUJE_INDEX_OF) {
-                        _slovnik.SlovniZasobaSlovniku.PridejSlovo(noveSlovo, _slovnik.InfrormaceSlovniku);
+                        _slovnik.SlovniZasobaSlovniku.PridejSlovo(noveSlovo, _slovnik.InformaceSlovniku);
                     }
 
                     _pocetUpravenychSlov++;
