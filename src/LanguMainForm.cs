@@ -33,7 +33,7 @@ namespace Langu
         /// </summary>
         private void LanguMainForm_Load(object sender, EventArgs e)
         {
-            _nastaveni.NactiNastavani();
+            _nastaveni.NactiNastaveni();
 
             try
             {

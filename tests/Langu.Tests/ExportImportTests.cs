@@ -157,7 +157,7 @@ namespace Langu.Tests
             Assert.Equal(LogImportu.TYP_ZAMITNUTY_ZAZNAM_PRIDAT_NOVE_SLOVO_UZIVATELEM, log.ZjistiTypProZamitnutiAkce(true, LogImportu.TYP_ZAZNAM_PRIDAT_NOVE_SLOVO));
             Assert.Equal(LogImportu.TYP_ZAMITNUTO_UPRAVENI_PODLE_UPRAVENEHO_SLOVA_UZIVATELEM, log.ZjistiTypProZamitnutiAkce(true, LogImportu.TYP_ZAZNAM_UPRAVIT_SLOVO));
             Assert.Equal(LogImportu.TYP_ZAMITNUTY_UPRAVOVANI_SLOVA_AUTOMATICKY_PODLE_INDEXOF_NEEXISTUJE_A_EXISTUJE_PODLE_DAT_ALE_MAJI_RUZNE_POZNAMKY,
-                log.ZjistiTypProZamitnutiAkce(true, LogImportu.TYP_ZAZNAM_UPRAVEVE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO));
+                log.ZjistiTypProZamitnutiAkce(true, LogImportu.TYP_ZAZNAM_UPRAVENE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO));
             Assert.Equal(LogImportu.TYP_ZAMITNUTY_ZAZNAM_SMAZAT_SLOVO_ZAMITNUTO_UZIVATELEM, log.ZjistiTypProZamitnutiAkce(true, LogImportu.TYP_ZAZNAM_SMAZAT_SLOVO));
 
             int typ = 1;

@@ -42,7 +42,7 @@ namespace Langu.Tests
         private static string PosledniSlovnik()
         {
             Nastaveni nastaveni = new Nastaveni();
-            nastaveni.NactiNastavani();
+            nastaveni.NactiNastaveni();
             return nastaveni.PosledniOtevrenySlovnikSoubor;
         }
 

@@ -13,7 +13,7 @@ namespace Langu.app.data.slovnik
             set { _posledniOtevrenySlovnikSoubor = value; }
         }
 
-        public void NactiNastavani()
+        public void NactiNastaveni()
         {
             NactiXML();
 

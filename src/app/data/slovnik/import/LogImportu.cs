@@ -18,13 +18,13 @@ namespace Langu.app.data.slovnik.import
         /// <summary>
         /// Slovo k přidání již existovalo, ale bylo upraveno a uložené uživatelem a pak pridáno
         /// </summary>
-        public static int TYP_PRIDAT_NOVE_SLOVO_JIZ_EXISTOVALO_A_BYLO_NEJPRVE_UORAVENO_UZIVATELEM_A_PRIDANO = 452;
+        public static int TYP_PRIDAT_NOVE_SLOVO_JIZ_EXISTOVALO_A_BYLO_NEJPRVE_UPRAVENO_UZIVATELEM_A_PRIDANO = 452;
         /// <summary>
         /// Slovo nemělo stejné poznámky a x - uživatel chtěl zobrazit detail importu, ale pak zamítnul
         /// </summary>
         public static int TYP_ZAMITNUTO_UPRAVENI_PODLE_UPRAVENEHO_SLOVA_UZIVATELEM = 44;
         public static int TYP_SLOVO_UPRAVENO_BYLO_UPRAVENO_A_ULOZENO = 1233;
-        public static int TYP_ZAZNAM_UPRAVEVE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO = 2;
+        public static int TYP_ZAZNAM_UPRAVENE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO = 2;
         /// <summary>
         /// Nebylo nalezeno slovo podle indexOf, ale bylo nalezeno podle slova a výslovnosti. Slova mají stejné  poznámky(uživatel dále nebyl panelem.
         /// </summary>
@@ -33,7 +33,7 @@ namespace Langu.app.data.slovnik.import
         /// Nebylo nalezeno slovo podle indexOf, ale bylo nalezeno podle slova a výslovnosti. Slova mají ruzné poznámky, uživatel zamítnul 
         /// </summary>
         public static int TYP_ZAMITNUTY_UPRAVOVANI_SLOVA_AUTOMATICKY_PODLE_INDEXOF_NEEXISTUJE_A_EXISTUJE_PODLE_DAT_ALE_MAJI_RUZNE_POZNAMKY = 322232;
-        public static int TYP_ZAZNAM_UPRAVIL_SLOVO_A_BYLO_PRIDANO_PROTOZE_neEXISTOVALO = 332;
+        public static int TYP_ZAZNAM_UPRAVIL_SLOVO_A_BYLO_PRIDANO_PROTOZE_NEEXISTOVALO = 332;
         public static int TYP_ZAMITNUTY_ZAZNAM_SMAZAT_SLOVO_ZAMITNUTO_UZIVATELEM = -5;
         public static int TYP_ZAZNAM_SMAZAT_SLOVO = 5;
         public static int TYP_ZAZNAM_SMAZAT_SLOVO_NELZE_UZ_JE_OZNACENO_JAKO_SMAZANE =  6314;
@@ -111,7 +111,7 @@ namespace Langu.app.data.slovnik.import
                     return TYP_ZAMITNUTY_ZAZNAM_PRIDAT_NOVE_SLOVO_UZIVATELEM;
                 else if (typZaznamu == TYP_ZAZNAM_UPRAVIT_SLOVO)
                     return TYP_ZAMITNUTO_UPRAVENI_PODLE_UPRAVENEHO_SLOVA_UZIVATELEM;
-                else if (typZaznamu == TYP_ZAZNAM_UPRAVEVE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO)
+                else if (typZaznamu == TYP_ZAZNAM_UPRAVENE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO)
                     return TYP_ZAMITNUTY_UPRAVOVANI_SLOVA_AUTOMATICKY_PODLE_INDEXOF_NEEXISTUJE_A_EXISTUJE_PODLE_DAT_ALE_MAJI_RUZNE_POZNAMKY;
                 else if (typZaznamu == TYP_ZAZNAM_SMAZAT_SLOVO)
                     return TYP_ZAMITNUTY_ZAZNAM_SMAZAT_SLOVO_ZAMITNUTO_UZIVATELEM;
@@ -138,7 +138,7 @@ namespace Langu.app.data.slovnik.import
                 zaznam = zaznam + "" + typZaznamu + " : Přidání nového slova bylo zamítnuto, protože již existuje(slova maji ruzne poznamky, tak byl zobrazen detail importu, ale uživatel to zamitl) - uzivatelem: " + slovoNove.SlovoId + " | " + slovoNove.SlovoOriginal + " | " + slovoNove.SlovoVyslovnostOriginalu + " | " + slovoNove.SlovoPreklad + " | " + slovoNove.SlovoVyslovnostPrekladu + " | " + slovoNove.SlovoPoznamky + " | " + slovoNove.AutorPrekladu;
                 zaznam = zaznam + "\n\tpuvodní slovo: " + slovoPuvodni.SlovoId + " | " + slovoPuvodni.SlovoOriginal + " | " + slovoPuvodni.SlovoVyslovnostOriginalu + " | " + slovoPuvodni.SlovoPreklad + " | " + slovoPuvodni.SlovoVyslovnostPrekladu + " | " + slovoPuvodni.SlovoPoznamky + " | " + slovoPuvodni.AutorPrekladu;
             }
-            else if (typZaznamu == TYP_PRIDAT_NOVE_SLOVO_JIZ_EXISTOVALO_A_BYLO_NEJPRVE_UORAVENO_UZIVATELEM_A_PRIDANO)
+            else if (typZaznamu == TYP_PRIDAT_NOVE_SLOVO_JIZ_EXISTOVALO_A_BYLO_NEJPRVE_UPRAVENO_UZIVATELEM_A_PRIDANO)
             {
                 zaznam = zaznam + "" + typZaznamu + " : Přidávané nové slova již existovalo, tak ho uživatel upravil a uložil(slova maji ruzne poznamky, tak byl zobrazen detail importu) - uzivatelem: " + slovoNove.SlovoId + " | " + slovoNove.SlovoOriginal + " | " + slovoNove.SlovoVyslovnostOriginalu + " | " + slovoNove.SlovoPreklad + " | " + slovoNove.SlovoVyslovnostPrekladu + " | " + slovoNove.SlovoPoznamky + " | " + slovoNove.AutorPrekladu;
                 zaznam = zaznam + "\n\tpuvodní slovo: " + slovoPuvodni.SlovoId + " | " + slovoPuvodni.SlovoOriginal + " | " + slovoPuvodni.SlovoVyslovnostOriginalu + " | " + slovoPuvodni.SlovoPreklad + " | " + slovoPuvodni.SlovoVyslovnostPrekladu + " | " + slovoPuvodni.SlovoPoznamky + " | " + slovoPuvodni.AutorPrekladu;
@@ -157,7 +157,7 @@ namespace Langu.app.data.slovnik.import
 
                  _pocetUpravenychSlov++; 
             }
-            else if (typZaznamu == TYP_ZAZNAM_UPRAVEVE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO)
+            else if (typZaznamu == TYP_ZAZNAM_UPRAVENE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO)
             {
                 zaznam = zaznam + "" + typZaznamu + " : Upravovane slovo bylo automaticky pridano, protoze v seznamu neexistovalo: " + slovoNove.SlovoId + " | " + slovoNove.SlovoOriginal + " | " + slovoNove.SlovoVyslovnostOriginalu + " | " + slovoNove.SlovoPreklad + " | " + slovoNove.SlovoVyslovnostPrekladu + " | " + slovoNove.SlovoPoznamky + " | " + slovoNove.AutorPrekladu;
 
@@ -172,7 +172,7 @@ namespace Langu.app.data.slovnik.import
                 zaznam = zaznam + "" + typZaznamu + " : Upravovane slovo bylo zamitnuto uzivatelem. Byl zobrazen dialog importru, protoze, podle indexOf neexistuje, ale podle slova a vyslovnosti tu bylo jine slovo nalezeno ale poznamky meli ruzne: " + slovoNove.SlovoId + " | " + slovoNove.SlovoOriginal + " | " + slovoNove.SlovoVyslovnostOriginalu + " | " + slovoNove.SlovoPreklad + " | " + slovoNove.SlovoVyslovnostPrekladu + " | " + slovoNove.SlovoPoznamky + " | " + slovoNove.AutorPrekladu;
                 zaznam = zaznam + "\n\tpuvodní slovo: " + slovoPuvodni.SlovoId + " | " + slovoPuvodni.SlovoOriginal + " | " + slovoPuvodni.SlovoVyslovnostOriginalu + " | " + slovoPuvodni.SlovoPreklad + " | " + slovoPuvodni.SlovoVyslovnostPrekladu + " | " + slovoPuvodni.SlovoPoznamky + " | " + slovoPuvodni.AutorPrekladu;
             }
-            else if (typZaznamu == TYP_ZAZNAM_UPRAVIL_SLOVO_A_BYLO_PRIDANO_PROTOZE_neEXISTOVALO)
+            else if (typZaznamu == TYP_ZAZNAM_UPRAVIL_SLOVO_A_BYLO_PRIDANO_PROTOZE_NEEXISTOVALO)
             {
                 zaznam = zaznam + "" + typZaznamu + " : Upravovane slovo bylo upraveno a bylo pridano, protoze nove upravene slovo v seznamu neexistovalo: " + slovoNove.SlovoId + " | " + slovoNove.SlovoOriginal + " | " + slovoNove.SlovoVyslovnostOriginalu + " | " + slovoNove.SlovoPreklad + " | " + slovoNove.SlovoVyslovnostPrekladu + " | " + slovoNove.SlovoPoznamky + " | " + slovoNove.AutorPrekladu;
                 zaznam = zaznam + "\n\tpuvodní slovo: " + slovoPuvodni.SlovoId + " | " + slovoPuvodni.SlovoOriginal + " | " + slovoPuvodni.SlovoVyslovnostOriginalu + " | " + slovoPuvodni.SlovoPreklad + " | " + slovoPuvodni.SlovoVyslovnostPrekladu + " | " + slovoPuvodni.SlovoPoznamky + " | " + slovoPuvodni.AutorPrekladu;

@@ -144,7 +144,7 @@ namespace Langu.app.data.slovnik.import
                     // bylo slovo uspesne updatovano
                     if (typZaznamuProImport == LogImportu.TYP_ZAZNAM_PRIDAT_NOVE_SLOVO)
                     {
-                        typZaznamuProImport = LogImportu.TYP_PRIDAT_NOVE_SLOVO_JIZ_EXISTOVALO_A_BYLO_NEJPRVE_UORAVENO_UZIVATELEM_A_PRIDANO;
+                        typZaznamuProImport = LogImportu.TYP_PRIDAT_NOVE_SLOVO_JIZ_EXISTOVALO_A_BYLO_NEJPRVE_UPRAVENO_UZIVATELEM_A_PRIDANO;
                     }
                     else if (typZaznamuProImport == LogImportu.TYP_ZAZNAM_UPRAVIT_SLOVO)
                     {
@@ -154,7 +154,7 @@ namespace Langu.app.data.slovnik.import
                     else
                     {
                         // uživatel ručně upravil slovo, které ve slovní zásobě neexistovalo
-                        typZaznamuProImport = LogImportu.TYP_ZAZNAM_UPRAVIL_SLOVO_A_BYLO_PRIDANO_PROTOZE_neEXISTOVALO;
+                        typZaznamuProImport = LogImportu.TYP_ZAZNAM_UPRAVIL_SLOVO_A_BYLO_PRIDANO_PROTOZE_NEEXISTOVALO;
                     }
 
                     _logImport.PridejZaznamDoLogu(typZaznamuProImport, slovo, novaSlovo);
@@ -228,7 +228,7 @@ namespace Langu.app.data.slovnik.import
                     if ((slovoImportovat = _slovnik.SlovniZasobaSlovniku.NajdiSlovo(_slovaNaImport[i].SlovoId)) == null)
                     {
                         // slovo ve slovníku není, je nutné ho přidat
-                        ImportPridaniSlova(_slovaNaImport[i], LogImportu.TYP_ZAZNAM_UPRAVEVE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO);
+                        ImportPridaniSlova(_slovaNaImport[i], LogImportu.TYP_ZAZNAM_UPRAVENE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO);
                     }
                     else
                     {

@@ -153,7 +153,7 @@ namespace Langu.app.data.slovnik.import
                 Slovo vysledekUpravene = null;
                 if ((vysledekUpravene = ImportPridatNoveSlovoSUpravou(existujiciSlovo, slovoNaImport)) != null)
                 {
-                    _logImport.PridejZaznamDoLogu(LogImportu.TYP_ZAZNAM_UPRAVEVE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO, existujiciSlovo, vysledekUpravene);
+                    _logImport.PridejZaznamDoLogu(LogImportu.TYP_ZAZNAM_UPRAVENE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO, existujiciSlovo, vysledekUpravene);
                 }
                 else
                 {
@@ -173,7 +173,7 @@ namespace Langu.app.data.slovnik.import
 
                 if (vysledek != null)
                 {
-                    _logImport.PridejZaznamDoLogu(LogImportu.TYP_ZAZNAM_UPRAVEVE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO, null, slovoNaImport);
+                    _logImport.PridejZaznamDoLogu(LogImportu.TYP_ZAZNAM_UPRAVENE_SLOVO_PRIDANO_JAKO_NOVE_SLOVO, null, slovoNaImport);
                 }
             }
             else
