@@ -65,15 +65,15 @@ namespace Langu.app.gui
         {
             Slovo slovo = GetSlovo(indexVybranehoSlova);
 
-            string original0 = slovo.SlovoOriginal;
-            string preklad0 = slovo.SlovoPreklad;
+            string original = slovo.SlovoOriginal;
+            string preklad = slovo.SlovoPreklad;
 			string vyslovnostOriginalu = slovo.SlovoVyslovnostOriginalu;
             string vyslovnostPrekladu = slovo.SlovoVyslovnostPrekladu;
             string poznamky = slovo.SlovoPoznamky;
 
             if (_slovnik.SmerPrekladu == Slovnik.SMER_PREKLADU_ORIGINALNI)
             {
-                labSlovoOriginal.Text = original0;
+                labSlovoOriginal.Text = original;
                 if (vyslovnostOriginalu.Trim().Length == 0)
                 {
                     labVyslovnostOriginalu.Text = "";
@@ -84,7 +84,7 @@ namespace Langu.app.gui
                     labVyslovnostOriginalu.Text = "[" + vyslovnostOriginalu + "]";
                 }
 
-                labSlovoPreklad.Text = preklad0;
+                labSlovoPreklad.Text = preklad;
                 if (vyslovnostPrekladu.Trim().Length == 0)
                 {
                     labVyslovnostPrekladu.Text = "";
@@ -99,7 +99,7 @@ namespace Langu.app.gui
             }
             else
             {
-                labSlovoOriginal.Text = preklad0;
+                labSlovoOriginal.Text = preklad;
                 if (vyslovnostPrekladu.Trim().Length == 0)
                 {
                     labVyslovnostOriginalu.Text = "";
@@ -110,7 +110,7 @@ namespace Langu.app.gui
                     labVyslovnostOriginalu.Text = "[" + vyslovnostPrekladu + "]";
                 }
 
-                labSlovoPreklad.Text = original0;
+                labSlovoPreklad.Text = original;
                 if (vyslovnostOriginalu.Trim().Length == 0)
                 {
                     labVyslovnostPrekladu.Text = "";

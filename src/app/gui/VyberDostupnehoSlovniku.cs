@@ -11,10 +11,10 @@ namespace Langu.app.gui
         private List<string[]> _seznamDostupnychSlovniku = null;
         private DostupneSlovniky _dostupneSlovniky = new DostupneSlovniky();
 
-        private string _SouborVybranehoSlovniku = null;
+        private string _souborVybranehoSlovniku = null;
         public string SouborVybranehoSlovniku
         {
-            get { return _SouborVybranehoSlovniku; }
+            get { return _souborVybranehoSlovniku; }
         }
 
         public VyberDostupnehoSlovniku()
@@ -46,7 +46,7 @@ namespace Langu.app.gui
         {
             if (libDostupneSlovniky.SelectedIndex < 0)
                 return;
-            _SouborVybranehoSlovniku = _seznamDostupnychSlovniku[libDostupneSlovniky.SelectedIndex][1];
+            _souborVybranehoSlovniku = _seznamDostupnychSlovniku[libDostupneSlovniky.SelectedIndex][1];
             Close();
         }
 
