@@ -23,9 +23,9 @@ namespace Langu.app.data
             //vytvorit hlavni tabulku se slovnikem
             // 3 sloupce - SlovoOriginal, SlovoPreklad, A "Slovo" - pointer na Slovo slovniku
             _tabulka = new DataTable("Slovní zásoba");
-            DataColumn column = _tabulka.Columns.Add("SlovoOriginal", typeof(string));
-            column = _tabulka.Columns.Add("SlovoPreklad", typeof(string));
-            column = _tabulka.Columns.Add("Slovo", typeof(Slovo));
+            _tabulka.Columns.Add("SlovoOriginal", typeof(string));
+            _tabulka.Columns.Add("SlovoPreklad", typeof(string));
+            _tabulka.Columns.Add("Slovo", typeof(Slovo));
 
             // nastavit Read-only
             DataColumnCollection columns = _tabulka.Columns;
@@ -40,7 +40,7 @@ namespace Langu.app.data
         {
             _tabulka.Clear();
 
-            DataRow rowy;
+            DataRow radek;
             for (int i = 0; i < slovniZasoba.Count; i++)
             {
                 if (slovniZasoba[i].SlovoTyp == Slovo.TYP_SLOVA_ORIGINALNI_SMAZANE)
@@ -48,11 +48,11 @@ namespace Langu.app.data
                     continue;
                 }
 
-                rowy = _tabulka.NewRow();
-                rowy["SlovoOriginal"] = slovniZasoba[i].SlovoOriginal;
-                rowy["SlovoPreklad"] = slovniZasoba[i].SlovoPreklad;
-                rowy["Slovo"] = slovniZasoba[i];
-                _tabulka.Rows.Add(rowy);
+                radek = _tabulka.NewRow();
+                radek["SlovoOriginal"] = slovniZasoba[i].SlovoOriginal;
+                radek["SlovoPreklad"] = slovniZasoba[i].SlovoPreklad;
+                radek["Slovo"] = slovniZasoba[i];
+                _tabulka.Rows.Add(radek);
             }
         }
     }

@@ -98,15 +98,13 @@ namespace Langu.app.gui
 
         private void lab_MouseHover(object sender, EventArgs e)
         {
-            Font fnt = PISMO_TUCNE;
-            ((Label)sender).Font = fnt;
+            ((Label)sender).Font = PISMO_TUCNE;
             ((Label)sender).ForeColor = Color.Red;
         }
 
         private void lab_MouseLeave(object sender, EventArgs e)
         {
-            Font fnt = PISMO_NORMALNI;
-            ((Label)sender).Font = fnt;
+            ((Label)sender).Font = PISMO_NORMALNI;
             ((Label)sender).ForeColor = Color.Black;
         }
 
