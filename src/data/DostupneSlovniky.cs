@@ -42,7 +42,7 @@ namespace Langu.data
         }
 
         [Obsolete("Týká se starého načítání z XML")]
-        public List<string[]> GetDostupneSlovnikyx()
+        public List<string[]> GetDostupneSlovnikyZXML()
         {
             NactiXML();
             List<string[]> slovniky = new List<string[]>();
